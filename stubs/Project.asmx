@@ -81,11 +81,10 @@ public class ProjectStandIn : WebService {
         }
     }
 
-    static DataRow Put(DataTable into, DataRow from) {
+    static void Put(DataTable into, DataRow from) {
         DataRow row = into.NewRow();
         Copy(from, row);
         into.Rows.Add(row);
-        return row;
     }
 
     static void Remove(DataSet store, string table, Predicate<DataRow> match) {
@@ -145,13 +144,7 @@ public class ProjectStandIn : WebService {
     static string Publish(Guid projectUid, string wssUrl) {
         Find(Working, projectUid);
         RemoveProject(Published, projectUid);
-        foreach (DataTable table in Working.Tables) {
-            foreach (DataRow row in Rows(Working, table.TableName)) {
-                if ((Guid)row["PROJ_UID"] == projectUid) {
-                    Published.Tables[table.TableName].ImportRow(row);
-                }
-            }
-        }
+        Published.Merge(Pick(Working, row => (Guid)row["PROJ_UID"] == projectUid, "Project", "Task", "ProjectTeam"));
         if (!string.IsNullOrEmpty(wssUrl)) {
             Workspaces[projectUid] = wssUrl;
         }
